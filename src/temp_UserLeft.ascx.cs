@@ -1,0 +1,30 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+
+public partial class UserInfo_temp_UserLeft : System.Web.UI.UserControl
+{
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        // Both checks run only on first load, never on postback.
+        if (!IsPostBack)
+        {
+            conn sqlstr = new conn();
+            if (!sqlstr.IsLogin())
+            {
+                // Redirect ends the response here, so the IsMailJifo check only runs for logged-in
+                // visitors.
+                Response.Redirect("/");
+            }
+            if (!sqlstr.IsMailJifo())
+            {
+                Response.Redirect("Nojifo.aspx");
+            }
+        }
+    }
+    public int pageType = 1;
+}
