@@ -1,0 +1,2 @@
+<%@ Page %>
+Your e-mail address is not activated yet.
