@@ -6,6 +6,7 @@ get() { curl -sw '\n%{http_code} %{redirect_url}' "$@" ${u}Default.aspx; }
 p=0 f=0
 check() { [ "$1" = "$2" ] && p=$((p+1)) || { f=$((f+1)); echo "FAIL: $1"; }; }
 check "$(get --retry 30 --retry-delay 2 --retry-connrefused | tail -1)" "302 http://127.0.0.1:8080/"
+check "$(get -d __VIEWSTATE= | tail -1)" "302 http://127.0.0.1:8080/"
 sqlite3 src/App_Data/site.db "insert or replace into Users values ('on',1),('off',0)"
 check "$(get -b UserName=off | tail -1)" "302 http://${u}Nojifo.aspx"
 r=$(get -b UserName=on)

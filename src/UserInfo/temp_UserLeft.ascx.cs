@@ -10,8 +10,7 @@ public partial class UserInfo_temp_UserLeft : System.Web.UI.UserControl
 {
     protected void Page_Load(object sender, EventArgs e)
     {
-        // Both checks run only on first load, never on postback.
-        if (!IsPostBack)
+        // Both checks run on every request, postbacks included.
         {
             conn sqlstr = new conn();
             if (!sqlstr.IsLogin())
