@@ -12,14 +12,14 @@ public partial class UserInfo_temp_UserLeft : System.Web.UI.UserControl
     {
         // Both checks run on every request, postbacks included.
         {
-            conn sqlstr = new conn();
-            if (!sqlstr.IsLogin())
+            conn cnt = new conn();
+            if (!cnt.IsLogin())
             {
                 // Redirect ends the response here, so the IsMailJifo check only runs for logged-in
                 // visitors.
                 Response.Redirect("/");
             }
-            if (!sqlstr.IsMailJifo())
+            if (!cnt.IsMailJifo())
             {
                 Response.Redirect("Nojifo.aspx");
             }
